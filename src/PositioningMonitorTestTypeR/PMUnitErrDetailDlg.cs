@@ -6,9 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using Mileria.GXW3.Resource.StringTable.Managed;
 using Mileria.GXW3.Standard.Managed;
-using UnitToolCommonOperationController.Proxy;
-using ProfileAccessor.Proxy;
-using Mileria.GXW3.Standard.Generic;
 
 namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.PositioningMonitorTestTypeR
 {
