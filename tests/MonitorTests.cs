@@ -52,5 +52,27 @@ namespace Tests
             Assert.Equal("1A0", m_left[10, 3]);
             Assert.Equal(Color.Red, m_left.GetCellRange(10, 3).StyleNew.BackColor);
         }
+
+        [Fact]
+        public void UnitPaneColoursEachItemOnItsOwnRow()
+        {
+            ProgrammableController.SetDevice("X0", 1);
+            // Md.30 bit 0: on for axis 1, off for axis 2; Md.31 bit 9 on for axis 1
+            ProgrammableController.SetDevice(@"U0\G816", 1);
+            ProgrammableController.SetDevice(@"U0\G817", 0x200);
+            PMMonitoringData monitor = RunCycle(MonitoringMode.Operation);
+            monitor.GetUnitInfoData(ref m_right);
+
+            // Rows: READY 0, X0 1, X1 2, then title and axis-number rows of each per-axis item
+            Assert.Equal(Color.LightGreen, m_right.GetCellRange(1, 0).StyleNew.ForeColor);
+            Assert.Equal(Color.MediumSpringGreen, m_right.GetCellRange(25, 2).StyleNew.BackColor);
+            Assert.Equal(Color.WhiteSmoke, m_right.GetCellRange(25, 3).StyleNew.BackColor);
+            Assert.Equal(Color.Orange, m_right.GetCellRange(55, 2).StyleNew.BackColor);
+
+            ProgrammableController.SetDevice("X0", 0);
+            monitor.GetMonitoringData(ref m_left);
+            monitor.GetUnitInfoData(ref m_right);
+            Assert.Equal(Color.Gray, m_right.GetCellRange(1, 0).StyleNew.ForeColor);
+        }
     }
 }

@@ -449,7 +449,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
             //Get引数で渡すデータの位置の初期化
             SetInitReadPostion(ref m_partsComData[(int)PANE_KIND.RIGHT_PANE]);
             //ビットラムランプの行数
-            int constRow = 0;
+            // The cells are written at this count + 1, so it starts one above the first row.
+            int constRow = -1;
             //ユニット情報データのリストをループする
             for (int rowSize = 0; rowSize < listLength; rowSize++)
             {
