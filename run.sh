@@ -3,7 +3,7 @@
 #   ./run.sh test
 #   ./run.sh example MODE FILE [--dialog]
 set -euo pipefail
-cd "$(dirname "$0")"
+here=$(dirname "$0")
 
 if ! dpkg -s mono-devel xvfb xauth >/dev/null 2>&1; then
     apt-get update
@@ -12,13 +12,18 @@ fi
 
 case "${1:-}" in
 test)
-    dotnet build tests/Tests.csproj -nologo -v q
+    dotnet build "$here/tests/Tests.csproj" -nologo -v q
     packages=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')
     xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
-        tests/bin/Debug/net48/Tests.dll -parallel none -noshadow
+        "$here/tests/bin/Debug/net48/Tests.dll" -parallel none -noshadow
+    ;;
+example)
+    dotnet build "$here/example/Example.csproj" -nologo -v q >&2
+    shift
+    xvfb-run -a mono "$here/example/bin/Debug/net48/Example.exe" "$@"
     ;;
 *)
-    echo "usage: $0 test" >&2
+    echo "usage: $0 test | $0 example MODE FILE [--dialog]" >&2
     exit 2
     ;;
 esac
