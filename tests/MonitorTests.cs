@@ -1,6 +1,7 @@
 using System.Drawing;
 using C1.Win.C1FlexGrid;
 using Communication;
+using Mileria.GXW3.Resource.StringTable.Managed;
 using Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.PositioningMonitorTestTypeR;
 using Xunit;
 
@@ -196,6 +197,45 @@ namespace Tests
             monitor.GetMonitoringData(ref m_left);
             monitor.GetUnitInfoData(ref m_right);
             Assert.Equal(Color.Gray, m_right.GetCellRange(1, 0).StyleNew.ForeColor);
+        }
+
+        [Fact]
+        public void UnitPaneWithSixAxesFillsBothAxisRowsOfEachItem()
+        {
+            // A six-axis table: two per-axis items (axes 1-4 on one row, 5-6 on the next), then a lamp
+            ST_UNIT_INFO[] fourAxisTable = PMMonitorAddressMap.UnitInfoGridData;
+            PMMonitorAddressMap.UnitInfoGridData = new ST_UNIT_INFO[]{
+                new ST_UNIT_INFO(GXW3StringID.STRID_DLG_PMM_INFO_INPUTSIGNAL, INFO_TYPE.BIT_NUMBER, CLASS_TYPE.BIT, new string[]{"Md.30(816:0b)", "Md.30(916:0b)", "Md.30(1016:0b)", "Md.30(1116:0b)", "Md.30(1216:0b)", "Md.30(1316:0b)"}, BitStatus.Status),
+                new ST_UNIT_INFO(GXW3StringID.STRID_DLG_PMM_INFO_PSAWARNING_2, INFO_TYPE.BIT_NUMBER, CLASS_TYPE.BIT, new string[]{"Md.31(817:9b)", "Md.31(917:9b)", "Md.31(1017:9b)", "Md.31(1117:9b)", "Md.31(1217:9b)", "Md.31(1317:9b)"}, BitStatus.ErrWrn),
+                new ST_UNIT_INFO(GXW3StringID.STRID_DLG_PMM_INFO_X0, INFO_TYPE.ON_OFF, CLASS_TYPE.BIT, new string[]{"X0"}, BitStatus.Status)};
+            ProgrammableController.SetDevice(@"U0\G816", 1);
+            ProgrammableController.SetDevice(@"U0\G1316", 1);
+            ProgrammableController.SetDevice(@"U0\G1317", 0x200);
+            ProgrammableController.SetDevice("X0", 1);
+            try
+            {
+                PMMonitoringData monitor = new PMMonitoringData("PM4AXIS");
+                monitor.SetAxisCount(6);
+                monitor.SetUnitInfo(0, 0x4001);
+                monitor.CreateUnitInfoArea(ref m_right);
+                monitor.SetMonitoringMode(MonitoringMode.StartUpHistory);
+                monitor.ChangeGridView(ref m_left);
+                Assert.True(monitor.StartMonitor(PANE_TYPE.UPDATE_DATA_TYPE_RIGHT_PANE));
+                Assert.True(monitor.StartMonitor(PANE_TYPE.UPDATE_DATA_TYPE_COOPERATION));
+                Assert.Equal(0UL, monitor.GetMonitoringData(ref m_left));
+                monitor.GetUnitInfoData(ref m_right);
+
+                // Rows: item 0, its axes 1 and 2; item 3, its axes 4 and 5; the lamp 6
+                Assert.Equal(Color.MediumSpringGreen, m_right.GetCellRange(1, 2).StyleNew.BackColor);
+                Assert.Equal(Color.WhiteSmoke, m_right.GetCellRange(2, 2).StyleNew.BackColor);
+                Assert.Equal(Color.MediumSpringGreen, m_right.GetCellRange(2, 3).StyleNew.BackColor);
+                Assert.Equal(Color.Orange, m_right.GetCellRange(5, 3).StyleNew.BackColor);
+                Assert.Equal(Color.LightGreen, m_right.GetCellRange(6, 0).StyleNew.ForeColor);
+            }
+            finally
+            {
+                PMMonitorAddressMap.UnitInfoGridData = fourAxisTable;
+            }
         }
     }
 }

@@ -457,10 +457,11 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
                 // Title rows have no addresses, so they use no reads.
                 if (INFO_TYPE.TITLE != PMMonitorAddressMap.UnitInfoGridData[rowSize].type)
                 {
-                    int rSize = 0;      //行
+                    // A lamp item uses one row. PickUpData sets an axis item's count to its rows of
+                    // axis numbers.
+                    int rSize = 1;      //行
                     int cSize = 0;      //列
-                    PickUpData(PMMonitorAddressMap.UnitInfoGridData[rowSize], constRow, rowSize, rSize, cSize, ref constRow, ref grid);
-                    constRow++;
+                    PickUpData(PMMonitorAddressMap.UnitInfoGridData[rowSize], constRow, rowSize, ref rSize, cSize, ref constRow, ref grid);
                     //軸数分の行数を足す
                     constRow = constRow + rSize;
                 }
@@ -1416,7 +1417,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
         /// <param name="c">Get引数で使用</param>
         /// <param name="rowIdx">行目</param>
         /// <param name="grid">モニタグリッド</param>
-        private void PickUpData(ST_UNIT_INFO unitInfo, int dataCount, int i, int r, int c, ref int rowIdx, ref C1FlexGrid grid)
+        private void PickUpData(ST_UNIT_INFO unitInfo, int dataCount, int i, ref int r, int c, ref int rowIdx, ref C1FlexGrid grid)
         {
             //行数のアップ
             if (INFO_TYPE.VARIABLE == PMMonitorAddressMap.UnitInfoGridData[i].type)
@@ -1439,12 +1440,15 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
             else
             {
                 ConvertAxisRowCol(m_AxisCount, ref r, ref c);
-                // There is one read per axis column, in the same order
-                // CreateCavRegistDataForRightPane added the addresses.
-                for (int j = 1; j <= c; j++)
+                // There is one read per axis, four to a row and c on the last row, in the same
+                // order CreateCavRegistDataForRightPane added the addresses.
+                for (int row = 1; row <= r; row++)
                 {
-                    tmp = ReadMonitorComData(unitInfo.dataType, ref m_partsComData[(int)PANE_KIND.RIGHT_PANE]).ToString();
-                    SetGridVariableData(r, i, j, tmp, ref rowIdx, ref grid);
+                    for (int j = 1; j <= ((row < r) ? 4 : c); j++)
+                    {
+                        tmp = ReadMonitorComData(unitInfo.dataType, ref m_partsComData[(int)PANE_KIND.RIGHT_PANE]).ToString();
+                        SetGridVariableData(row, i, j, tmp, ref rowIdx, ref grid);
+                    }
                 }
             }
         }
