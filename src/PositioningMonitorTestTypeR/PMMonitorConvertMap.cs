@@ -35,10 +35,10 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
 		/// a raw reading of 123456 into 1.23456.
 		/// </summary>
 		public static ST_CONVERT[] ValueToNum1Tbl = new ST_CONVERT[] {
-			new ST_CONVERT(0, (GXW3StringID)3100164, -1, 0),
-			new ST_CONVERT(1, (GXW3StringID)3100165, -5, 0),
-			new ST_CONVERT(2, (GXW3StringID)3100166, -5, 0),
-			new ST_CONVERT(3, (GXW3StringID)3100167, 0, 0),
+			new ST_CONVERT(0, StringID.IDS_CONVERT_VALUETONUM1TBL_00, -1, 0),
+			new ST_CONVERT(1, StringID.IDS_CONVERT_VALUETONUM1TBL_01, -5, 0),
+			new ST_CONVERT(2, StringID.IDS_CONVERT_VALUETONUM1TBL_02, -5, 0),
+			new ST_CONVERT(3, StringID.IDS_CONVERT_VALUETONUM1TBL_03, 0, 0),
 		};
 		
 		/// <summary>
@@ -47,10 +47,10 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
 		/// table the row uses.
 		/// </summary>
 		public static ST_CONVERT[] ValueToNum2Tbl = new ST_CONVERT[] {
-			new ST_CONVERT(0, (GXW3StringID)3100168, -2, 0),
-			new ST_CONVERT(1, (GXW3StringID)3100169, -3, 0),
-			new ST_CONVERT(2, (GXW3StringID)3100170, -3, 0),
-			new ST_CONVERT(3, (GXW3StringID)3100171, 0, 0),
+			new ST_CONVERT(0, StringID.IDS_CONVERT_VALUETONUM2TBL_00, -2, 0),
+			new ST_CONVERT(1, StringID.IDS_CONVERT_VALUETONUM2TBL_01, -3, 0),
+			new ST_CONVERT(2, StringID.IDS_CONVERT_VALUETONUM2TBL_02, -3, 0),
+			new ST_CONVERT(3, StringID.IDS_CONVERT_VALUETONUM2TBL_03, 0, 0),
 		};
 		
 		/// <summary>
@@ -58,10 +58,10 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
 		/// the two tables cannot be merged without changing the displayed text.
 		/// </summary>
 		public static ST_CONVERT[] ValueToNum3Tbl = new ST_CONVERT[] {
-			new ST_CONVERT(0, (GXW3StringID)3100172, -2, 0),
-			new ST_CONVERT(1, (GXW3StringID)3100173, -3, 0),
-			new ST_CONVERT(2, (GXW3StringID)3100174, -3, 0),
-			new ST_CONVERT(3, (GXW3StringID)3100175, 0, 0),
+			new ST_CONVERT(0, StringID.IDS_CONVERT_VALUETONUM3TBL_00, -2, 0),
+			new ST_CONVERT(1, StringID.IDS_CONVERT_VALUETONUM3TBL_01, -3, 0),
+			new ST_CONVERT(2, StringID.IDS_CONVERT_VALUETONUM3TBL_02, -3, 0),
+			new ST_CONVERT(3, StringID.IDS_CONVERT_VALUETONUM3TBL_03, 0, 0),
 		};
 
         /// <summary>
@@ -69,92 +69,92 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
         /// must compare against the signed raw value and must not treat it as an array index.
         /// </summary>
         public static ST_CONVERT[] ValueToString_01 = new ST_CONVERT[] {
-				new ST_CONVERT(-2, (GXW3StringID)3100176, 0, 0),
-				new ST_CONVERT(-1, (GXW3StringID)3100177, 0, 0),
-				new ST_CONVERT(0, (GXW3StringID)3100178, 0, 0),
-				new ST_CONVERT(1, (GXW3StringID)3100179, 0, 0),
-				new ST_CONVERT(2, (GXW3StringID)3100180, 0, 0),
-				new ST_CONVERT(3, (GXW3StringID)3100181, 0, 0),
-				new ST_CONVERT(4, (GXW3StringID)3100182, 0, 0),
-				new ST_CONVERT(5, (GXW3StringID)3100183, 0, 0),
-				new ST_CONVERT(6, (GXW3StringID)3100184, 0, 0),
-				new ST_CONVERT(7, (GXW3StringID)3100185, 0, 0),
-				new ST_CONVERT(8, (GXW3StringID)3100186, 0, 0),
-				new ST_CONVERT(9, (GXW3StringID)3100187, 0, 0),
-				new ST_CONVERT(10, (GXW3StringID)3100188, 0, 0),
-				new ST_CONVERT(11, (GXW3StringID)3100189, 0, 0),
-				new ST_CONVERT(12, (GXW3StringID)3100190, 0, 0),
-				new ST_CONVERT(13, (GXW3StringID)3100191, 0, 0),
-				new ST_CONVERT(14, (GXW3StringID)3100192, 0, 0),
+				new ST_CONVERT(-2, StringID.IDS_CONVERT_VALUETOSTRING_01_00, 0, 0),
+				new ST_CONVERT(-1, StringID.IDS_CONVERT_VALUETOSTRING_01_01, 0, 0),
+				new ST_CONVERT(0, StringID.IDS_CONVERT_VALUETOSTRING_01_02, 0, 0),
+				new ST_CONVERT(1, StringID.IDS_CONVERT_VALUETOSTRING_01_03, 0, 0),
+				new ST_CONVERT(2, StringID.IDS_CONVERT_VALUETOSTRING_01_04, 0, 0),
+				new ST_CONVERT(3, StringID.IDS_CONVERT_VALUETOSTRING_01_05, 0, 0),
+				new ST_CONVERT(4, StringID.IDS_CONVERT_VALUETOSTRING_01_06, 0, 0),
+				new ST_CONVERT(5, StringID.IDS_CONVERT_VALUETOSTRING_01_07, 0, 0),
+				new ST_CONVERT(6, StringID.IDS_CONVERT_VALUETOSTRING_01_08, 0, 0),
+				new ST_CONVERT(7, StringID.IDS_CONVERT_VALUETOSTRING_01_09, 0, 0),
+				new ST_CONVERT(8, StringID.IDS_CONVERT_VALUETOSTRING_01_10, 0, 0),
+				new ST_CONVERT(9, StringID.IDS_CONVERT_VALUETOSTRING_01_11, 0, 0),
+				new ST_CONVERT(10, StringID.IDS_CONVERT_VALUETOSTRING_01_12, 0, 0),
+				new ST_CONVERT(11, StringID.IDS_CONVERT_VALUETOSTRING_01_13, 0, 0),
+				new ST_CONVERT(12, StringID.IDS_CONVERT_VALUETOSTRING_01_14, 0, 0),
+				new ST_CONVERT(13, StringID.IDS_CONVERT_VALUETOSTRING_01_15, 0, 0),
+				new ST_CONVERT(14, StringID.IDS_CONVERT_VALUETOSTRING_01_16, 0, 0),
 			};
 
         public static ST_CONVERT[] ValueToString_02 = new ST_CONVERT[] {
-				new ST_CONVERT(0, (GXW3StringID)3100193, 0, 0),
-				new ST_CONVERT(1, (GXW3StringID)3100194, 0, 0),
-				new ST_CONVERT(2, (GXW3StringID)3100195, 0, 0),
-				new ST_CONVERT(3, (GXW3StringID)3100196, 0, 0),
-				new ST_CONVERT(4, (GXW3StringID)3100197, 0, 0),
-				new ST_CONVERT(5, (GXW3StringID)3100198, 0, 0),
+				new ST_CONVERT(0, StringID.IDS_CONVERT_VALUETOSTRING_02_00, 0, 0),
+				new ST_CONVERT(1, StringID.IDS_CONVERT_VALUETOSTRING_02_01, 0, 0),
+				new ST_CONVERT(2, StringID.IDS_CONVERT_VALUETOSTRING_02_02, 0, 0),
+				new ST_CONVERT(3, StringID.IDS_CONVERT_VALUETOSTRING_02_03, 0, 0),
+				new ST_CONVERT(4, StringID.IDS_CONVERT_VALUETOSTRING_02_04, 0, 0),
+				new ST_CONVERT(5, StringID.IDS_CONVERT_VALUETOSTRING_02_05, 0, 0),
 			};
 		
         public static ST_CONVERT[] ValueToString_03 = new ST_CONVERT[] {
-				new ST_CONVERT(0, (GXW3StringID)3100199, 0, 0),
-				new ST_CONVERT(1, (GXW3StringID)3100200, 0, 0),
-				new ST_CONVERT(2, (GXW3StringID)3100201, 0, 0),
-				new ST_CONVERT(3, (GXW3StringID)3100202, 0, 0),
-				new ST_CONVERT(4, (GXW3StringID)3100203, 0, 0),
-				new ST_CONVERT(5, (GXW3StringID)3100204, 0, 0),
+				new ST_CONVERT(0, StringID.IDS_CONVERT_VALUETOSTRING_03_00, 0, 0),
+				new ST_CONVERT(1, StringID.IDS_CONVERT_VALUETOSTRING_03_01, 0, 0),
+				new ST_CONVERT(2, StringID.IDS_CONVERT_VALUETOSTRING_03_02, 0, 0),
+				new ST_CONVERT(3, StringID.IDS_CONVERT_VALUETOSTRING_03_03, 0, 0),
+				new ST_CONVERT(4, StringID.IDS_CONVERT_VALUETOSTRING_03_04, 0, 0),
+				new ST_CONVERT(5, StringID.IDS_CONVERT_VALUETOSTRING_03_05, 0, 0),
 			};
 
         public static ST_CONVERT[] ValueToString_04 = new ST_CONVERT[] {
-				new ST_CONVERT(0, (GXW3StringID)3100205, 0, 0),
-				new ST_CONVERT(1, (GXW3StringID)3100206, 0, 0),
+				new ST_CONVERT(0, StringID.IDS_CONVERT_VALUETOSTRING_04_00, 0, 0),
+				new ST_CONVERT(1, StringID.IDS_CONVERT_VALUETOSTRING_04_01, 0, 0),
 			};
 		
         public static ST_CONVERT[] ValueToString_05 = new ST_CONVERT[] {
-				new ST_CONVERT(0, (GXW3StringID)3100207, 0, 0),
-				new ST_CONVERT(1, (GXW3StringID)3100208, 0, 0),
+				new ST_CONVERT(0, StringID.IDS_CONVERT_VALUETOSTRING_05_00, 0, 0),
+				new ST_CONVERT(1, StringID.IDS_CONVERT_VALUETOSTRING_05_01, 0, 0),
 			};
 
         public static ST_CONVERT[] ValueToString_06 = new ST_CONVERT[] {
-				new ST_CONVERT(0, (GXW3StringID)3100209, 0, 0),
-				new ST_CONVERT(1, (GXW3StringID)3100210, 0, 0),
+				new ST_CONVERT(0, StringID.IDS_CONVERT_VALUETOSTRING_06_00, 0, 0),
+				new ST_CONVERT(1, StringID.IDS_CONVERT_VALUETOSTRING_06_01, 0, 0),
 			};
 		
         public static ST_CONVERT[] ValueToString_07 = new ST_CONVERT[] {
-				new ST_CONVERT(0, (GXW3StringID)3100211, 0, 0),
-				new ST_CONVERT(1, (GXW3StringID)3100212, 0, 0),
+				new ST_CONVERT(0, StringID.IDS_CONVERT_VALUETOSTRING_07_00, 0, 0),
+				new ST_CONVERT(1, StringID.IDS_CONVERT_VALUETOSTRING_07_01, 0, 0),
 			};
 
         public static ST_CONVERT[] ValueToString_08 = new ST_CONVERT[] {
-				new ST_CONVERT(0, (GXW3StringID)3100213, 0, 0),
-				new ST_CONVERT(1, (GXW3StringID)3100214, 0, 0),
+				new ST_CONVERT(0, StringID.IDS_CONVERT_VALUETOSTRING_08_00, 0, 0),
+				new ST_CONVERT(1, StringID.IDS_CONVERT_VALUETOSTRING_08_01, 0, 0),
 			};
         
         public static ST_CONVERT[] ValueToString_09 = new ST_CONVERT[] {
-				new ST_CONVERT(0, (GXW3StringID)3100215, 0, 0),
-				new ST_CONVERT(1, (GXW3StringID)3100216, 0, 0),
+				new ST_CONVERT(0, StringID.IDS_CONVERT_VALUETOSTRING_09_00, 0, 0),
+				new ST_CONVERT(1, StringID.IDS_CONVERT_VALUETOSTRING_09_01, 0, 0),
 			};
 
         public static ST_CONVERT[] ValueToString_10 = new ST_CONVERT[] {
-				new ST_CONVERT(0, (GXW3StringID)3100217, 0, 0),
-				new ST_CONVERT(1, (GXW3StringID)3100218, 0, 0),
-				new ST_CONVERT(2, (GXW3StringID)3100219, 0, 0),
-				new ST_CONVERT(3, (GXW3StringID)3100220, 0, 0),
+				new ST_CONVERT(0, StringID.IDS_CONVERT_VALUETOSTRING_10_00, 0, 0),
+				new ST_CONVERT(1, StringID.IDS_CONVERT_VALUETOSTRING_10_01, 0, 0),
+				new ST_CONVERT(2, StringID.IDS_CONVERT_VALUETOSTRING_10_02, 0, 0),
+				new ST_CONVERT(3, StringID.IDS_CONVERT_VALUETOSTRING_10_03, 0, 0),
 			};
 		
         public static ST_CONVERT[] ValueToString_11 = new ST_CONVERT[] {
-				new ST_CONVERT(0, (GXW3StringID)3100221, 0, 0),
-				new ST_CONVERT(1, (GXW3StringID)3100222, 0, 0),
-				new ST_CONVERT(2, (GXW3StringID)3100223, 0, 0),
+				new ST_CONVERT(0, StringID.IDS_CONVERT_VALUETOSTRING_11_00, 0, 0),
+				new ST_CONVERT(1, StringID.IDS_CONVERT_VALUETOSTRING_11_01, 0, 0),
+				new ST_CONVERT(2, StringID.IDS_CONVERT_VALUETOSTRING_11_02, 0, 0),
 			};
 		
         public static ST_CONVERT[] ValueToString_12 = new ST_CONVERT[] {
-				new ST_CONVERT(0, (GXW3StringID)3100224, 0, 0),
-				new ST_CONVERT(1, (GXW3StringID)3100225, 0, 0),
-				new ST_CONVERT(2, (GXW3StringID)3100226, 0, 0),
-				new ST_CONVERT(3, (GXW3StringID)3100227, 0, 0),
-				new ST_CONVERT(4, (GXW3StringID)3100228, 0, 0),
+				new ST_CONVERT(0, StringID.IDS_CONVERT_VALUETOSTRING_12_00, 0, 0),
+				new ST_CONVERT(1, StringID.IDS_CONVERT_VALUETOSTRING_12_01, 0, 0),
+				new ST_CONVERT(2, StringID.IDS_CONVERT_VALUETOSTRING_12_02, 0, 0),
+				new ST_CONVERT(3, StringID.IDS_CONVERT_VALUETOSTRING_12_03, 0, 0),
+				new ST_CONVERT(4, StringID.IDS_CONVERT_VALUETOSTRING_12_04, 0, 0),
 			};
 
         /// <summary>
@@ -162,17 +162,17 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
         /// other raw value has no entry.
         /// </summary>
         public static ST_CONVERT[] ValueToString_13 = new ST_CONVERT[] {
-				new ST_CONVERT(9001, (GXW3StringID)3100229, 0, 0),
-				new ST_CONVERT(9002, (GXW3StringID)3100230, 0, 0),
-				new ST_CONVERT(9003, (GXW3StringID)3100231, 0, 0),
-				new ST_CONVERT(9004, (GXW3StringID)3100232, 0, 0),
-				new ST_CONVERT(9010, (GXW3StringID)3100233, 0, 0),
-				new ST_CONVERT(9011, (GXW3StringID)3100234, 0, 0),
+				new ST_CONVERT(9001, StringID.IDS_CONVERT_VALUETOSTRING_13_00, 0, 0),
+				new ST_CONVERT(9002, StringID.IDS_CONVERT_VALUETOSTRING_13_01, 0, 0),
+				new ST_CONVERT(9003, StringID.IDS_CONVERT_VALUETOSTRING_13_02, 0, 0),
+				new ST_CONVERT(9004, StringID.IDS_CONVERT_VALUETOSTRING_13_03, 0, 0),
+				new ST_CONVERT(9010, StringID.IDS_CONVERT_VALUETOSTRING_13_04, 0, 0),
+				new ST_CONVERT(9011, StringID.IDS_CONVERT_VALUETOSTRING_13_05, 0, 0),
 			};
 		
         public static ST_CONVERT[] ValueToString_14 = new ST_CONVERT[] {
-				new ST_CONVERT(0, (GXW3StringID)3100235, 0, 0),
-				new ST_CONVERT(1, (GXW3StringID)3100236, 0, 0),
+				new ST_CONVERT(0, StringID.IDS_CONVERT_VALUETOSTRING_14_00, 0, 0),
+				new ST_CONVERT(1, StringID.IDS_CONVERT_VALUETOSTRING_14_01, 0, 0),
 			};
 		
         /// <summary>
@@ -180,9 +180,9 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
         /// has the key 2, so a raw value of 2 finds no entry in this table.
         /// </summary>
         public static ST_CONVERT[] ValueToString_15 = new ST_CONVERT[] {
-				new ST_CONVERT(Convert.ToInt32("00", 2), (GXW3StringID)3100237, 0, 0),
-				new ST_CONVERT(Convert.ToInt32("01", 2), (GXW3StringID)3100238, 0, 0),
-				new ST_CONVERT(Convert.ToInt32("11", 2), (GXW3StringID)3100239, 0, 0),
+				new ST_CONVERT(Convert.ToInt32("00", 2), StringID.IDS_CONVERT_VALUETOSTRING_15_00, 0, 0),
+				new ST_CONVERT(Convert.ToInt32("01", 2), StringID.IDS_CONVERT_VALUETOSTRING_15_01, 0, 0),
+				new ST_CONVERT(Convert.ToInt32("11", 2), StringID.IDS_CONVERT_VALUETOSTRING_15_02, 0, 0),
 			};
 		
         /// <summary>
@@ -191,69 +191,69 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
         /// position and value do not match, and a binary search would fail on this order.
         /// </summary>
         public static ST_CONVERT[] ValueToString_16 = new ST_CONVERT[] {
-				new ST_CONVERT(0, (GXW3StringID)3100240, 0, 0),
-				new ST_CONVERT(1, (GXW3StringID)3100241, 0, 0),
-				new ST_CONVERT(2, (GXW3StringID)3100242, 0, 0),
-				new ST_CONVERT(3, (GXW3StringID)3100243, 0, 0),
-				new ST_CONVERT(4, (GXW3StringID)3100244, 0, 0),
-				new ST_CONVERT(5, (GXW3StringID)3100245, 0, 0),
-				new ST_CONVERT(6, (GXW3StringID)3100246, 0, 0),
-				new ST_CONVERT(7, (GXW3StringID)3100247, 0, 0),
-				new ST_CONVERT(8, (GXW3StringID)3100248, 0, 0),
-				new ST_CONVERT(9, (GXW3StringID)3100249, 0, 0),
-				new ST_CONVERT(10, (GXW3StringID)3100250, 0, 0),
-				new ST_CONVERT(11, (GXW3StringID)3100251, 0, 0),
-				new ST_CONVERT(12, (GXW3StringID)3100252, 0, 0),
-				new ST_CONVERT(13, (GXW3StringID)3100253, 0, 0),
-				new ST_CONVERT(14, (GXW3StringID)3100254, 0, 0),
-				new ST_CONVERT(15, (GXW3StringID)3100255, 0, 0),
-				new ST_CONVERT(16, (GXW3StringID)3100256, 0, 0),
-				new ST_CONVERT(17, (GXW3StringID)3100257, 0, 0),
-				new ST_CONVERT(18, (GXW3StringID)3100258, 0, 0),
-				new ST_CONVERT(19, (GXW3StringID)3100259, 0, 0),
-				new ST_CONVERT(20, (GXW3StringID)3100260, 0, 0),
-				new ST_CONVERT(21, (GXW3StringID)3100261, 0, 0),
-				new ST_CONVERT(22, (GXW3StringID)3100262, 0, 0),
-				new ST_CONVERT(23, (GXW3StringID)3100263, 0, 0),
-				new ST_CONVERT(24, (GXW3StringID)3100264, 0, 0),
-				new ST_CONVERT(25, (GXW3StringID)3100265, 0, 0),
-				new ST_CONVERT(32, (GXW3StringID)3100266, 0, 0),
-				new ST_CONVERT(33, (GXW3StringID)3100267, 0, 0),
-				new ST_CONVERT(34, (GXW3StringID)3100268, 0, 0),
-				new ST_CONVERT(35, (GXW3StringID)3100269, 0, 0),
-				new ST_CONVERT(36, (GXW3StringID)3100270, 0, 0),
-				new ST_CONVERT(37, (GXW3StringID)3100271, 0, 0),
-				new ST_CONVERT(26, (GXW3StringID)3100272, 0, 0),
-				new ST_CONVERT(27, (GXW3StringID)3100273, 0, 0),
-				new ST_CONVERT(28, (GXW3StringID)3100274, 0, 0),
-				new ST_CONVERT(29, (GXW3StringID)3100275, 0, 0),
-				new ST_CONVERT(30, (GXW3StringID)3100276, 0, 0),
-				new ST_CONVERT(128, (GXW3StringID)3100277, 0, 0),
-				new ST_CONVERT(129, (GXW3StringID)3100278, 0, 0),
-				new ST_CONVERT(130, (GXW3StringID)3100279, 0, 0),
-				new ST_CONVERT(131, (GXW3StringID)3100280, 0, 0),
-				new ST_CONVERT(132, (GXW3StringID)3100281, 0, 0),
+				new ST_CONVERT(0, StringID.IDS_CONVERT_VALUETOSTRING_16_00, 0, 0),
+				new ST_CONVERT(1, StringID.IDS_CONVERT_VALUETOSTRING_16_01, 0, 0),
+				new ST_CONVERT(2, StringID.IDS_CONVERT_VALUETOSTRING_16_02, 0, 0),
+				new ST_CONVERT(3, StringID.IDS_CONVERT_VALUETOSTRING_16_03, 0, 0),
+				new ST_CONVERT(4, StringID.IDS_CONVERT_VALUETOSTRING_16_04, 0, 0),
+				new ST_CONVERT(5, StringID.IDS_CONVERT_VALUETOSTRING_16_05, 0, 0),
+				new ST_CONVERT(6, StringID.IDS_CONVERT_VALUETOSTRING_16_06, 0, 0),
+				new ST_CONVERT(7, StringID.IDS_CONVERT_VALUETOSTRING_16_07, 0, 0),
+				new ST_CONVERT(8, StringID.IDS_CONVERT_VALUETOSTRING_16_08, 0, 0),
+				new ST_CONVERT(9, StringID.IDS_CONVERT_VALUETOSTRING_16_09, 0, 0),
+				new ST_CONVERT(10, StringID.IDS_CONVERT_VALUETOSTRING_16_10, 0, 0),
+				new ST_CONVERT(11, StringID.IDS_CONVERT_VALUETOSTRING_16_11, 0, 0),
+				new ST_CONVERT(12, StringID.IDS_CONVERT_VALUETOSTRING_16_12, 0, 0),
+				new ST_CONVERT(13, StringID.IDS_CONVERT_VALUETOSTRING_16_13, 0, 0),
+				new ST_CONVERT(14, StringID.IDS_CONVERT_VALUETOSTRING_16_14, 0, 0),
+				new ST_CONVERT(15, StringID.IDS_CONVERT_VALUETOSTRING_16_15, 0, 0),
+				new ST_CONVERT(16, StringID.IDS_CONVERT_VALUETOSTRING_16_16, 0, 0),
+				new ST_CONVERT(17, StringID.IDS_CONVERT_VALUETOSTRING_16_17, 0, 0),
+				new ST_CONVERT(18, StringID.IDS_CONVERT_VALUETOSTRING_16_18, 0, 0),
+				new ST_CONVERT(19, StringID.IDS_CONVERT_VALUETOSTRING_16_19, 0, 0),
+				new ST_CONVERT(20, StringID.IDS_CONVERT_VALUETOSTRING_16_20, 0, 0),
+				new ST_CONVERT(21, StringID.IDS_CONVERT_VALUETOSTRING_16_21, 0, 0),
+				new ST_CONVERT(22, StringID.IDS_CONVERT_VALUETOSTRING_16_22, 0, 0),
+				new ST_CONVERT(23, StringID.IDS_CONVERT_VALUETOSTRING_16_23, 0, 0),
+				new ST_CONVERT(24, StringID.IDS_CONVERT_VALUETOSTRING_16_24, 0, 0),
+				new ST_CONVERT(25, StringID.IDS_CONVERT_VALUETOSTRING_16_25, 0, 0),
+				new ST_CONVERT(32, StringID.IDS_CONVERT_VALUETOSTRING_16_26, 0, 0),
+				new ST_CONVERT(33, StringID.IDS_CONVERT_VALUETOSTRING_16_27, 0, 0),
+				new ST_CONVERT(34, StringID.IDS_CONVERT_VALUETOSTRING_16_28, 0, 0),
+				new ST_CONVERT(35, StringID.IDS_CONVERT_VALUETOSTRING_16_29, 0, 0),
+				new ST_CONVERT(36, StringID.IDS_CONVERT_VALUETOSTRING_16_30, 0, 0),
+				new ST_CONVERT(37, StringID.IDS_CONVERT_VALUETOSTRING_16_31, 0, 0),
+				new ST_CONVERT(26, StringID.IDS_CONVERT_VALUETOSTRING_16_32, 0, 0),
+				new ST_CONVERT(27, StringID.IDS_CONVERT_VALUETOSTRING_16_33, 0, 0),
+				new ST_CONVERT(28, StringID.IDS_CONVERT_VALUETOSTRING_16_34, 0, 0),
+				new ST_CONVERT(29, StringID.IDS_CONVERT_VALUETOSTRING_16_35, 0, 0),
+				new ST_CONVERT(30, StringID.IDS_CONVERT_VALUETOSTRING_16_36, 0, 0),
+				new ST_CONVERT(128, StringID.IDS_CONVERT_VALUETOSTRING_16_37, 0, 0),
+				new ST_CONVERT(129, StringID.IDS_CONVERT_VALUETOSTRING_16_38, 0, 0),
+				new ST_CONVERT(130, StringID.IDS_CONVERT_VALUETOSTRING_16_39, 0, 0),
+				new ST_CONVERT(131, StringID.IDS_CONVERT_VALUETOSTRING_16_40, 0, 0),
+				new ST_CONVERT(132, StringID.IDS_CONVERT_VALUETOSTRING_16_41, 0, 0),
 			};
 		
         public static ST_CONVERT[] ValueToString_17 = new ST_CONVERT[] {
-				new ST_CONVERT(0, (GXW3StringID)3100282, 0, 0),
-				new ST_CONVERT(1, (GXW3StringID)3100283, 0, 0),
-				new ST_CONVERT(2, (GXW3StringID)3100284, 0, 0),
-				new ST_CONVERT(3, (GXW3StringID)3100285, 0, 0),
+				new ST_CONVERT(0, StringID.IDS_CONVERT_VALUETOSTRING_17_00, 0, 0),
+				new ST_CONVERT(1, StringID.IDS_CONVERT_VALUETOSTRING_17_01, 0, 0),
+				new ST_CONVERT(2, StringID.IDS_CONVERT_VALUETOSTRING_17_02, 0, 0),
+				new ST_CONVERT(3, StringID.IDS_CONVERT_VALUETOSTRING_17_03, 0, 0),
 			};
 		
         public static ST_CONVERT[] ValueToString_18 = new ST_CONVERT[] {
-				new ST_CONVERT(0, (GXW3StringID)3100286, 0, 0),
-				new ST_CONVERT(1, (GXW3StringID)3100287, 0, 0),
-				new ST_CONVERT(2, (GXW3StringID)3100288, 0, 0),
-				new ST_CONVERT(3, (GXW3StringID)3100289, 0, 0),
+				new ST_CONVERT(0, StringID.IDS_CONVERT_VALUETOSTRING_18_00, 0, 0),
+				new ST_CONVERT(1, StringID.IDS_CONVERT_VALUETOSTRING_18_01, 0, 0),
+				new ST_CONVERT(2, StringID.IDS_CONVERT_VALUETOSTRING_18_02, 0, 0),
+				new ST_CONVERT(3, StringID.IDS_CONVERT_VALUETOSTRING_18_03, 0, 0),
 			};
 		
         public static ST_CONVERT[] ValueToString_19 = new ST_CONVERT[] {
-				new ST_CONVERT(0, (GXW3StringID)3100290, 0, 0),
-				new ST_CONVERT(1, (GXW3StringID)3100291, 0, 0),
-				new ST_CONVERT(2, (GXW3StringID)3100292, 0, 0),
-				new ST_CONVERT(3, (GXW3StringID)3100293, 0, 0),
+				new ST_CONVERT(0, StringID.IDS_CONVERT_VALUETOSTRING_19_00, 0, 0),
+				new ST_CONVERT(1, StringID.IDS_CONVERT_VALUETOSTRING_19_01, 0, 0),
+				new ST_CONVERT(2, StringID.IDS_CONVERT_VALUETOSTRING_19_02, 0, 0),
+				new ST_CONVERT(3, StringID.IDS_CONVERT_VALUETOSTRING_19_03, 0, 0),
 			};
 		
         /// <summary>
