@@ -20,7 +20,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
         /// グリッド：行・列サイズ
         /// </summary>
         // タイトル列 Width
-        private const int TitleCollumnWidth = 60;
+        private const int TitleColumnWidth = 60;
 
         // BitLamp列 Width
         private const int BitLampColumnWidth = 20;
@@ -165,7 +165,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
                 // starts.
                 if (m_partsAddress[(int)PANE_KIND.RIGHT_PANE] == null)
                 {
-                    CreateCavRegistDataForRightPane(ref m_partsAddress[(int)PANE_KIND.RIGHT_PANE], ref m_partsComData[(int)PANE_KIND.RIGHT_PANE]);
+                    CreateCabRegistDataForRightPane(ref m_partsAddress[(int)PANE_KIND.RIGHT_PANE], ref m_partsComData[(int)PANE_KIND.RIGHT_PANE]);
                 }
             }
             // 統合監視時
@@ -358,11 +358,11 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
             // アイテム
             grid.Cols[(int)INFO_AREA.INFO_COL_BIT_LAMP].Width = BitLampColumnWidth;
             // タイトル
-            grid.Cols[(int)INFO_AREA.INFO_COL_ITEM].Width = TitleCollumnWidth;
+            grid.Cols[(int)INFO_AREA.INFO_COL_ITEM].Width = TitleColumnWidth;
 
             // 軸列
             // 60:タイトル(BiLampは含まない) 20:１軸列数  残すところは軸データ(項目1)
-            int widthAxis = (gridWidth - (TitleCollumnWidth + BitLampColumnWidth)) / m_AxisCount;
+            int widthAxis = (gridWidth - (TitleColumnWidth + BitLampColumnWidth)) / m_AxisCount;
             // 項目1はタイトル、項目2は表示項目軸数　固定値で分の列からセットする
             for (int num = ((int)INFO_AREA.INFO_COL_AXIS_UNIT_DATA); num < col; num++)
             {
@@ -447,7 +447,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
             //ユニット情報のリストサイズを取得
             int listLength = PMMonitorAddressMap.UnitInfoGridData.GetLength(0);
             //Get引数で渡すデータの位置の初期化
-            SetInitReadPostion(ref m_partsComData[(int)PANE_KIND.RIGHT_PANE]);
+            SetInitReadPosition(ref m_partsComData[(int)PANE_KIND.RIGHT_PANE]);
             //ビットラムランプの行数
             // The cells are written at this count + 1, so it starts one above the first row.
             int constRow = -1;
@@ -821,7 +821,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
             // 通し番号をつける
             for (int num_index = 0; num_index < row; num_index++)
             {
-                // Rows are numbered 1 to row in the first column. ClearGrodRow keeps this number.
+                // Rows are numbered 1 to row in the first column. ClearGridRow keeps this number.
                 grid[num_index + 1, (int)DefaultCol.FIRST_COL] = num_index + 1;
             }
         }
@@ -831,7 +831,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
         /// 右ペイン用
         /// </summary>
         /// <param name="addressList">アドレス情報格納先</param>
-        protected void CreateCavRegistDataForRightPane(ref List<ST_DEVICE_ADDRESS> addressList, ref ST_MONITOR_COM_DATA comData)
+        protected void CreateCabRegistDataForRightPane(ref List<ST_DEVICE_ADDRESS> addressList, ref ST_MONITOR_COM_DATA comData)
         {
             // アドレスリスト作成
             addressList = new List<ST_DEVICE_ADDRESS>();
@@ -1041,7 +1041,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
             m_partsAddress[(int)PANE_KIND.UNIT_PANE] = new List<ST_DEVICE_ADDRESS>();
 
             // Get引数で渡すデータの位置の初期化
-            SetInitReadPostion(ref m_partsComData[(int)PANE_KIND.UNIT_PANE]);
+            SetInitReadPosition(ref m_partsComData[(int)PANE_KIND.UNIT_PANE]);
 
             // アドレスMapの行数を回す
             for (int row_index = 0; row_index < row; row_index++)
@@ -1098,8 +1098,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
             }
 
             // Get引数で渡すデータの位置の初期化
-            SetInitReadPostion(ref m_partsComData[(int)PANE_KIND.LEFT_PANE]);
-            SetInitReadPostion(ref m_partsComData[(int)PANE_KIND.UNIT_PANE]);
+            SetInitReadPosition(ref m_partsComData[(int)PANE_KIND.LEFT_PANE]);
+            SetInitReadPosition(ref m_partsComData[(int)PANE_KIND.UNIT_PANE]);
 
             int offset = 0;
 
@@ -1120,7 +1120,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
                 {
                     // The first unused slot is cleared and the loop stops, so no later rows are
                     // written in this pass.
-                    ClearGrodRow(row_index, ref grid);
+                    ClearGridRow(row_index, ref grid);
                     break;
                 }
             }
@@ -1128,19 +1128,19 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
 
         private void ProcessSideAddressMap(ST_GRID_TYPE[] gridMap, string[,] addressMap, int i, int j, PMMonitorConvertMap.ConvertType[,] convertMap, string[,] cnvAdrMap, ref int offset, ref C1FlexGrid grid)
         {
-            int oldPosIdx = GetTypePos(i, j);
+            int gridMapPos = GetTypePos(i, j);
             string tmp = "";
             // A comma list inside the parentheses gives one read per item. Every other form gives
             // one read.
             int splitCnt = GetSplitAddressCount(addressMap[i, j]);
 
-            CombineData(gridMap, oldPosIdx, i, j, offset, splitCnt, out tmp, ref grid);
+            CombineData(gridMap, gridMapPos, i, j, offset, splitCnt, out tmp, ref grid);
             // offset counts the entries in this row that were folded into an earlier cell.
             // Subtracting it keeps the later entries in the right visible column.
             int cellPosIdx = j + 1 - offset;
-            SetCellValue(gridMap, cellPosIdx, oldPosIdx, i, j, tmp, ref offset, ref grid);
-            SetUnitRelationship(gridMap, cellPosIdx, oldPosIdx, i, j, convertMap, cnvAdrMap, ref grid);
-            SetContentTreatment(gridMap, cellPosIdx, oldPosIdx, i, ref tmp, ref grid);
+            SetCellValue(gridMap, cellPosIdx, gridMapPos, i, j, tmp, ref offset, ref grid);
+            SetUnitRelationship(gridMap, cellPosIdx, gridMapPos, i, j, convertMap, cnvAdrMap, ref grid);
+            SetContentTreatment(gridMap, cellPosIdx, gridMapPos, i, ref tmp, ref grid);
         }
 
         private void CombineData(ST_GRID_TYPE[] gridMap, int gridMapPos, int i, int j, int offset, int splitCnt, out string tmp, ref C1FlexGrid grid)
@@ -1326,15 +1326,15 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
                 grid.Rows.Add();
                 endRow = grid.Rows.Count;
 
-                int seArgs = 4; //行が足りているか
+                int axisCols = 4; //行が足りているか
                 // With fewer than four axes, only that many columns get numbers.
-                if (seArgs > m_AxisCount)
+                if (axisCols > m_AxisCount)
                 {
-                    seArgs = m_AxisCount;
+                    axisCols = m_AxisCount;
                 }
 
                 //数が使用されていない列には値を入れない
-                for (int wCols = 1; wCols <= seArgs; wCols++)
+                for (int wCols = 1; wCols <= axisCols; wCols++)
                 {
                     // Axis numbers run left to right, four per row. For example, the second row
                     // (wRows=1), third column (wCols=3) shows axis 7. Cells past m_AxisCount stay
@@ -1441,7 +1441,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
             {
                 ConvertAxisRowCol(m_AxisCount, ref r, ref c);
                 // There is one read per axis, four to a row and c on the last row, in the same
-                // order CreateCavRegistDataForRightPane added the addresses.
+                // order CreateCabRegistDataForRightPane added the addresses.
                 for (int row = 1; row <= r; row++)
                 {
                     for (int j = 1; j <= ((row < r) ? 4 : c); j++)
@@ -1545,15 +1545,14 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
                 else if (-1 != splitBaseAddress[1].IndexOf('-'))
                 {
                     // 範囲指定ビットを分割
-                    string[] infrbit_splitBitAddress = splitBaseAddress[1].Split(':');
-                    string[] infrbit_mulBitAddress;
-                    infrbit_mulBitAddress = infrbit_splitBitAddress[1].Split('-');
+                    string[] rangeSplitBitAddress = splitBaseAddress[1].Split(':');
+                    string[] rangeBitAddress = rangeSplitBitAddress[1].Split('-');
 
                     // 先頭バイトの切り出し
-                    string firstOffset = "U" + (m_IOAddress / 0x10).ToString("X") + "\\G" + infrbit_splitBitAddress[0];
+                    string firstOffset = "U" + (m_IOAddress / 0x10).ToString("X") + "\\G" + rangeSplitBitAddress[0];
                     // A range keeps one address, the first word, and masks it to the bits between
                     // the two bit numbers. UInt32.Parse throws if the numbers are not decimal.
-                    mask = m_Convert.CreateBitMask(UInt32.Parse(infrbit_mulBitAddress[0].Replace("b", "")), UInt32.Parse(infrbit_mulBitAddress[1].Replace("b)", "")));
+                    mask = m_Convert.CreateBitMask(UInt32.Parse(rangeBitAddress[0].Replace("b", "")), UInt32.Parse(rangeBitAddress[1].Replace("b)", "")));
 
                     ST_DEVICE_ADDRESS newAddress = new ST_DEVICE_ADDRESS(firstOffset, type, mask);
                     addressList.Add(newAddress);
@@ -1726,7 +1725,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
         /// </summary>
         /// <param name="rowIdx">行Idx</param>
         /// <param name="grid">モニタグリッド</param>
-        private void ClearGrodRow(int rowIdx, ref C1FlexGrid grid)
+        private void ClearGridRow(int rowIdx, ref C1FlexGrid grid)
         {
             int grdColCnt = grid.Cols.Count;
             //最初の列はナンバーなので固定
@@ -1862,7 +1861,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
         /// </summary>
         /// <param name="dataArr">格納先</param>
         /// <param name="count">位置</param>
-        protected void SetInitReadPostion(ref ST_MONITOR_COM_DATA comData)
+        protected void SetInitReadPosition(ref ST_MONITOR_COM_DATA comData)
         {
             // Every read cursor goes back to the start. Values are then taken in the same order
             // the addresses were added, so this must run before each pass of reads.
