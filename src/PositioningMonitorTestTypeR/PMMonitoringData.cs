@@ -484,9 +484,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
             // The code text is read as hex, so "1A2" looks up code 418. Text that is not hex makes
             // Int32.Parse throw.
             uint errorCode = (uint)Int32.Parse(ErrWrnCode, NumberStyles.HexNumber);
-            string ErrMark = GetErrWrnString(errorCode, errorid);
-
-            return ErrMark;
+            return GetErrWrnString(errorCode, errorid);
         }
 
         /// <summary>
@@ -728,7 +726,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
                 {
                     // With four axes, each axis column is 588 / 4 = 147 wide. Every other axis
                     // count uses a fixed 200.
-                    grid.Cols[axis_index + (int)GridPos.MONENU_MONITOR_TITLE_WIDTH].Width = (588 / (int)Math.Ceiling((double)m_AxisCount));
+                    grid.Cols[axis_index + (int)GridPos.MONENU_MONITOR_TITLE_WIDTH].Width = 588 / m_AxisCount;
                 }
                 else
                 {
@@ -1228,7 +1226,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
         {
 
             // エラーコード・ワーニングコードの場合セル色を変更
-            if (((object)gridMap[gridMapPos].type).Equals(CLASS_TYPE.ERRCODE))
+            if (CLASS_TYPE.ERRCODE == gridMap[gridMapPos].type)
             {
                 // 0の場合許容
                 if ((uint)EnumExceptionType.EXCEPTION_NONE != value)
@@ -1238,8 +1236,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
                     {
                         m_ErrorCode = (ushort)value;
                     }
-                    CellRange cRng = grid.GetCellRange(i + 1, j + 1 - offset);
-                    cRng.StyleNew.BackColor = Error;
+                    grid.GetCellRange(i + 1, j + 1 - offset).StyleNew.BackColor = Error;
                 }
                 else
                 {
@@ -1247,7 +1244,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
                 }
             }
 
-            if (((object)gridMap[gridMapPos].type).Equals(CLASS_TYPE.WARNINGCODE))
+            if (CLASS_TYPE.WARNINGCODE == gridMap[gridMapPos].type)
             {
                 // 0の場合許容
                 if ((uint)EnumExceptionType.EXCEPTION_NONE != value)
@@ -1273,8 +1270,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
             if (0 == (i + 1) % 2)
             {
                 // 偶数行の場合には列の色には水色をセットする
-                CellRange cRng = grid.GetCellRange(i + 1, j + 1 - offset);
-                cRng.StyleNew.BackColor = LightCyan;
+                grid.GetCellRange(i + 1, j + 1 - offset).StyleNew.BackColor = LightCyan;
             }
             else
             {
@@ -1299,8 +1295,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
                 addValue = addValue << (cnt * 16);
                 int cellVal = 0;    // プロパティ書き込みバッファ
                 Int32.TryParse(cellValStr, out cellVal);
-                int castVal = (int)addValue;
-                cellVal = cellVal | castVal;
+                cellVal = cellVal | (int)addValue;
                 cellValStr = cellVal.ToString("D"); // 10進数で返す
             }
             else
@@ -1523,8 +1518,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
                 string[] mulBitAddress;                  // 複数ビット分割用配列
 
                 // 先ず"("の前後をStringに代入する。
-                string baseString = baseAddress;
-                splitBaseAddress = baseString.Split('(');
+                splitBaseAddress = baseAddress.Split('(');
 
                 // split[0]はユニットのI/Oポート番号
                 // split[3]は、開始ビットが無いときはbit(base)、指定された場合は範囲指定のみか、範囲指定＋ビットが連続する形⇒b(加算指定ビット数:end)+-+b:end
@@ -1579,7 +1573,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
                 {
                     // 末尾の)だけ取り除く
                     string extractBaseAddress = splitBaseAddress[1].Replace(")", "");
-                    string address = "U" + (m_IOAddress / 0x10).ToString("X") + "\\G" + extractBaseAddress.ToString();
+                    string address = "U" + (m_IOAddress / 0x10).ToString("X") + "\\G" + extractBaseAddress;
 
                     ST_DEVICE_ADDRESS newAddress = new ST_DEVICE_ADDRESS(address, type, mask);
                     addressList.Add(newAddress);
@@ -1604,8 +1598,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
                 string[] splitBaseAddress;
                 string[] mulBitAddress;                  // 複数ビット分割用配列
 
-                string baseString = baseAddress;
-                splitBaseAddress = baseString.Split('(');
+                splitBaseAddress = baseAddress.Split('(');
                 // This count must equal the number of entries SplitAddressData adds for the same
                 // string, or later reads shift.
                 if (-1 != splitBaseAddress[1].IndexOf(','))
@@ -1766,8 +1759,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
         {
             grid.Clear();
 
-            int count = 0;
-            count = grid.Cols.Count;
+            int count = grid.Cols.Count;
             // All columns and rows are removed down to ZERO_POSITION, so CreateGrid always starts
             // from an empty grid.
             while (count > (int)DefaultRows.ZERO_POSITION)
@@ -1830,8 +1822,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
         /// <param name="grid">モニタグリッド</param>
         private void SetGridCellBackColor(CellRange range, Color color, ref C1FlexGrid grid)
         {
-            CellRange cRng = range;
-            cRng.StyleNew.BackColor = color;
+            range.StyleNew.BackColor = color;
         }
 
         /// <summary>
@@ -1923,7 +1914,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
                 {
                     break;
                 }
-                retValue = (ulong)comData.bitData.dataArr[writePos];
+                retValue = comData.bitData.dataArr[writePos];
                 ++comData.bitData.index;
                 break;
 
@@ -1938,7 +1929,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
                 {
                     break;
                 }
-                retValue = (ulong)comData.shortData.dataArr[writePos];
+                retValue = comData.shortData.dataArr[writePos];
                 ++comData.shortData.index;
                 break;
 
@@ -1949,7 +1940,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
                 {
                     break;
                 }
-                retValue = (ulong)comData.intData.dataArr[writePos];
+                retValue = comData.intData.dataArr[writePos];
                 ++comData.intData.index;
                 break;
 
@@ -1961,7 +1952,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
                 // 必要なだけ取得出来たか
                 if (writePos != (int)comData.longData.length)
                 {
-                    retValue = (ulong)comData.longData.dataArr[writePos];
+                    retValue = comData.longData.dataArr[writePos];
                     ++comData.longData.index;
                 }
                 break;

@@ -191,8 +191,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
             ErrDetailedLabel.Text = m_stringTable.GetString(GXW3StringID.PMStrDetail);
             ErrDisposeLabel.Text = m_stringTable.GetString(GXW3StringID.PMStrSolution);
             ErrCloseButton.Text = m_stringTable.GetString(GXW3StringID.PMStrClose);
-            string errCode = m_errCode;
-            ErrCodeTextBox.Text = errCode;
+            ErrCodeTextBox.Text = m_errCode;
             // A multiline TextBox breaks lines only on "\r\n". description and solution must not
             // be null here, or Replace throws.
             ErrDescriptionTextBox.Text = m_description.Replace("\n", "\r\n");
@@ -220,8 +219,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
         /// <returns></returns>
         bool OnInitDialog()
         {
-            string errCode = "";
-            ErrCodeTextBox.Text = errCode;
+            ErrCodeTextBox.Text = "";
             ErrDescriptionTextBox.Text = m_description;
             ErrSolutionTextBox.Text = m_solution;
 
