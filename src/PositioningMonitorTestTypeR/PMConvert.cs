@@ -189,9 +189,10 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
         /// <returns></returns>
         public bool IsValueToString(PMMonitorConvertMap.ConvertType convType)
         {
-            // Keep this 3..21 range the same as in IsNecessaryConvert and ConvertValue.
-            if (3 <= (int)convType &&
-                    22 > (int)convType)
+            // Keep this ValueToString1..ValueToString19 range the same as in IsNecessaryConvert and
+            // ConvertValue.
+            if (PMMonitorConvertMap.ConvertType.ValueToString1 <= convType &&
+                    PMMonitorConvertMap.ConvertType.ValueAddString1 > convType)
             {
                 return true;
             }
@@ -199,13 +200,13 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
         }
 
         /// <summary>
-        /// Returns true for the 3..21 types even with no address, and for any other type only when
-        /// addressLength is not 0.
+        /// Returns true for the ValueToString types even with no address, and for any other type
+        /// only when addressLength is not 0.
         /// </summary>
         public bool IsNecessaryConvert(int addressLength, PMMonitorConvertMap.ConvertType convType)
         {
-            if (3 <= (int)convType &&
-               22 > (int)convType)
+            if (PMMonitorConvertMap.ConvertType.ValueToString1 <= convType &&
+               PMMonitorConvertMap.ConvertType.ValueAddString1 > convType)
             {
                 return true;
             }
@@ -246,16 +247,16 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
                     PMMonitorConvertMap.ST_CONVERT[] convList = convItem.convList;
 
                     //変換タイプによる場合分け
-                    if (0 <= (int)type &&
-                        3 > (int)type)
+                    if (PMMonitorConvertMap.ConvertType.ValueToNum1 <= type &&
+                        PMMonitorConvertMap.ConvertType.ValueToString1 > type)
                     {
                         //変換リストの値と取得した値が合致するものを探す
                         foreach (PMMonitorConvertMap.ST_CONVERT input in convList)
                         {
-                            // Types 0..2 pick the entry by the value argument and scale the parsed
-                            // convStr by 10^scale, printing abs(scale) decimals and then the unit
-                            // text. For example, "1234" with scale -2 gives 12.34 formatted with
-                            // F2.
+                            // ValueToNum types pick the entry by the value argument and scale the
+                            // parsed convStr by 10^scale, printing abs(scale) decimals and then the
+                            // unit text. For example, "1234" with scale -2 gives 12.34 formatted
+                            // with F2.
                             if (value == input.value)
                             {
                                 double scale = Math.Pow(10, input.scale);
@@ -265,8 +266,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
                             }
                         }
                     }
-                    else if (3 <= (int)type &&
-                        22 > (int)type)
+                    else if (PMMonitorConvertMap.ConvertType.ValueToString1 <= type &&
+                        PMMonitorConvertMap.ConvertType.ValueAddString1 > type)
                     {
                         //変換リストの値と取得した値が合致するものを探す
                         foreach (PMMonitorConvertMap.ST_CONVERT convVal in convList)
@@ -274,9 +275,9 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
                             // 整数, 少数, その他
                             if ((short)inputValue == convVal.value)
                             {
-                                // Types 3..21 match on the parsed convStr truncated to short, not
-                                // on the value argument, and replace convStr wholly with the table
-                                // text.
+                                // ValueToString types match on the parsed convStr truncated to
+                                // short, not on the value argument, and replace convStr wholly with
+                                // the table text.
                                 convStr = m_stringTable.GetString(convVal.str);
                                 return true;
                             }
@@ -322,7 +323,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
             {
                 if (maskStart <= i && i <= maskEnd)
                 {
-                    bitMask |= (((uint)1) << i);
+                    bitMask |= (1u << i);
                 }
             }
 
@@ -345,7 +346,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
             // with no bit in 0..15 shifts by 16.
             for (int i = 0; i < 16; i++)
             {
-                uint inputBitMask = ((uint)bitMask) & (1u << i);
+                uint inputBitMask = bitMask & (1u << i);
                 inputBitMask >>= i;
 
                 if (1 == inputBitMask)
