@@ -20,12 +20,12 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
 			public GXW3StringID str;
 			public int scale;
 			public uint radix;
-			public ST_CONVERT(int v, GXW3StringID u, int s, uint r)
+			public ST_CONVERT(int value, GXW3StringID str, int scale, uint radix)
 			{
-				value = v;
-				str = u;
-				scale = s;
-				radix = r;
+				this.value = value;
+				this.str = str;
+				this.scale = scale;
+				this.radix = radix;
 			}
 		}
 
@@ -282,10 +282,10 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.P
 		{
 			public ConvertType key;
 			public ST_CONVERT[] convList;
-			public ST_CONV_DEFINE(ConvertType k, ST_CONVERT[] l)
+			public ST_CONV_DEFINE(ConvertType key, ST_CONVERT[] convList)
 			{
-				key = k;
-				convList = l;
+				this.key = key;
+				this.convList = convList;
 			}
 
 		}
